@@ -688,4 +688,9 @@ public partial class SimManager : MonoBehaviour
 	[SerializeField] UILabel share_TitleLabel;
 	[SerializeField] UILabel share_DescriptionLabel;
 	
+	void Awake()
+	{
+		instance = this;
+	}
+	
 }
